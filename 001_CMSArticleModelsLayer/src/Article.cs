@@ -1,0 +1,7 @@
+namespace CMSArticle.ModelsLayer
+{
+    public class Article : BaseEntity
+    {
+        public int ArticleId { get; set; }
+    }
+}

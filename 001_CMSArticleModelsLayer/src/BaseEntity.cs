@@ -1,0 +1,6 @@
+namespace CMSArticle.ModelsLayer
+{
+    public abstract class BaseEntity
+    {
+    }
+}

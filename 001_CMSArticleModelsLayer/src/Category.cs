@@ -1,0 +1,7 @@
+namespace CMSArticle.ModelsLayer
+{
+    public class Category : BaseEntity
+    {
+        public int CategoryId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CMSArticle.ModelsLayer
+{
+    public class Comment : BaseEntity
+    {
+        public int CommentId { get; set; }
+    }
+}

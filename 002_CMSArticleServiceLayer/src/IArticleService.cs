@@ -1,0 +1,8 @@
+using CMSArticle.ModelsLayer;
+
+namespace CMSArticle.ServiceLayer
+{
+    public interface IArticleService : IEntityService<Article>
+    {
+    }
+}

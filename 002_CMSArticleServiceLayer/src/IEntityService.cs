@@ -1,0 +1,9 @@
+using System.Linq;
+
+namespace CMSArticle.ServiceLayer
+{
+    public interface IEntityService<T>
+    {
+        IQueryable<T> GetAll();
+    }
+}
