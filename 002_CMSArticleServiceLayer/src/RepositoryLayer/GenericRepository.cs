@@ -6,7 +6,7 @@ namespace CMSArticle.RepositoryLayer
 {
     public class GenericRepository<T> where T : BaseEntity
     {
-        protected CmsContext _context;
+        private CmsContext _context;
         public GenericRepository(CmsContext context)
         {
             _context = context;
