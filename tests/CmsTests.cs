@@ -47,6 +47,7 @@ namespace CMSArticle.Tests
             var service = new AdminService(context);
             Assert.Equal(first.AdminId, service.GetAdminId(first.PhoneNumber));
             Assert.Equal(second.AdminId, service.GetAdminId(second.PhoneNumber));
+            Assert.Equal(0, service.GetAdminId(Guid.NewGuid().ToString()));
         }
     }
 }

@@ -17,11 +17,11 @@ namespace CMSArticle.ServiceLayer
         }
         /// <summary>
         /// Phone numbers are matched by exact equality; if several administrators share one, the
-        /// first returned by the repository wins.
+        /// first returned by the repository wins; 0 means no administrator has it.
         /// </summary>
         public int GetAdminId(string PhoneNumber)
         {
-            return _adminsRepository.GetAll().FirstOrDefault(t=>t.PhoneNumber== PhoneNumber).AdminId;
+            return _adminsRepository.GetAll().FirstOrDefault(t=>t.PhoneNumber== PhoneNumber)?.AdminId ?? 0;
         }
     }
 }
