@@ -1,4 +1,4 @@
-#:project ../002_CMSArticleServiceLayer/CMSArticle.ServiceLayer.csproj
+#:project ../CMSArticle.ServiceLayer/CMSArticle.ServiceLayer.csproj
 #:property PublishAot=false
 using CMSArticle.ModelsLayer;
 using CMSArticle.ModelsLayer.Context;
